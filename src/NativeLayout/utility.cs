@@ -8,6 +8,10 @@ namespace NativeLayout
     [DebugInfoInPDB]
     internal struct PointerPair
     {
+        public unsafe void* first;
+
+        public unsafe void* second;
+
         /// <summary>
         /// Both pointers are passed unchanged to Module1.aces, so their validity and any null
         /// handling are left to that call.
@@ -25,6 +29,9 @@ namespace NativeLayout
 	{
 		public unsafe static void SwapContents(ElementSwapper* first, ElementSwapper* second)
 		{
+			ElementSwapper held = *first;
+			*first = *second;
+			*second = held;
 		}
 	}
 }
