@@ -28,7 +28,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Exchanges the contents of the two pairs: *first takes *second's and the other way round.
     /// </summary>
-    public static void aces(PointerPair* first, PointerPair* second)
+    public static void PointerPairSwap(PointerPair* first, PointerPair* second)
     {
         PointerPair held = *first;
         *first = *second;

@@ -13,12 +13,12 @@ namespace NativeLayout
         public unsafe void* second;
 
         /// <summary>
-        /// Both pointers are passed unchanged to Module1.aces, so their validity and any null
+        /// Both pointers are passed unchanged to Module1.PointerPairSwap, so their validity and any null
         /// handling are left to that call.
         /// </summary>
         public unsafe static void ExchangeElements(PointerPair* first, PointerPair* second)
         {
-            Module1.aces(first, second);
+            Module1.PointerPairSwap(first, second);
         }
     }
 
