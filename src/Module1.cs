@@ -36,13 +36,13 @@ internal unsafe partial class Module1
 
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringConcat(az* p0, az* p1);
+    public static extern basic_string* StringConcat(basic_string* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StringDestroy(az* p0);
+    public static extern void StringDestroy(basic_string* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern sbyte* StringCStr(az* p0);
+    public static extern sbyte* StringCStr(basic_string* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern cf* WStringConcat(cf* p0, cf* p1);
@@ -78,46 +78,46 @@ internal unsafe partial class Module1
     public static extern long IosBaseSeekPosition(ios_base* p0, long p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringCopyFromSource(az* p0);
+    public static extern basic_string* StringCopyFromSource(basic_string* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAppendCString(az* p0, sbyte* p1);
+    public static extern basic_string* StringAppendCString(basic_string* p0, sbyte* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAppendString(az* p0, az* p1);
+    public static extern basic_string* StringAppendString(basic_string* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringCapacity(az* p0);
+    public static extern ulong StringCapacity(basic_string* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StreamSetState(br* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+    public static extern void StreamSetState(ios* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bi* StreamRdbuf(br* p0);
+    public static extern streambuf* StreamRdbuf(ios* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bu* StreamFlush(bu* p0);
+    public static extern ostream* StreamFlush(ostream* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern int BufferPutChar(bi* p0, sbyte p1);
+    public static extern int BufferPutChar(streambuf* p0, sbyte p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void BufferDestroy(bi* p0);
+    public static extern void BufferDestroy(streambuf* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void BufferReset(bi* p0);
+    public static extern void BufferReset(streambuf* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bu* StreamGetLocale(br* p0);
+    public static extern ostream* StreamGetLocale(ios* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StreamClear(bu* p0);
+    public static extern void StreamClear(ostream* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern long BufferWrite(bi* p0, sbyte* p1, long p2);
+    public static extern long BufferWrite(streambuf* p0, sbyte* p1, long p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern sbyte StreamGetChar(br* p0);
+    public static extern sbyte StreamGetChar(ios* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void* AllocateMemory(ulong p0);
@@ -147,13 +147,13 @@ internal unsafe partial class Module1
     public static extern bool IsExceptionActive();
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringReplaceCString(az* p0, az* p1, sbyte* p2);
+    public static extern basic_string* StringReplaceCString(basic_string* p0, basic_string* p1, sbyte* p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringInsertCString(az* p0, sbyte* p1, az* p2);
+    public static extern basic_string* StringInsertCString(basic_string* p0, sbyte* p1, basic_string* p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringReplaceString(az* p0, az* p1, az* p2);
+    public static extern basic_string* StringReplaceString(basic_string* p0, basic_string* p1, basic_string* p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern exception* ExceptionSetMessage(exception* p0, sbyte** p1);
@@ -162,22 +162,22 @@ internal unsafe partial class Module1
     public static extern exception* ExceptionCopy(exception* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bu* StreamWriteString(bu* p0, az* p1);
+    public static extern ostream* StreamWriteString(ostream* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int memmove_s(void* p0, ulong p1, void* p2, ulong p3);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StringSwap(az* p0, az* p1);
+    public static extern void StringSwap(basic_string* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void* __RTDynamicCast(void* p0, int p1, void* p2, void* p3, int p4);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity][return: MarshalAs(UnmanagedType.U1)]
-    public static extern bool StringEquals(az* p0, az* p1);
+    public static extern bool StringEquals(basic_string* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity][return: MarshalAs(UnmanagedType.U1)]
-    public static extern bool StringIsEmpty(az* p0);
+    public static extern bool StringIsEmpty(basic_string* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void* __RTtypeid(void* p0);
@@ -189,31 +189,31 @@ internal unsafe partial class Module1
     public static extern bool TypeInfoEquals(type_info* p0, type_info* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignConcat(az* p0, az* p1);
+    public static extern basic_string* StringAssignConcat(basic_string* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern int StringCompare(az* p0, az* p1);
+    public static extern int StringCompare(basic_string* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int IosBaseSetPrecision(ios_base* p0, int p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern int StringCompareCString(az* p0, sbyte* p1);
+    public static extern int StringCompareCString(basic_string* p0, sbyte* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void LocaleDestroy(fe* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bu* StreamWidthSet(bu* p0, int p1);
+    public static extern ostream* StreamWidthSet(ostream* p0, int p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern fe* FacetInit(fe* p0, int p1, int p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* FacetGetName(fe* p0, az* p1);
+    public static extern basic_string* FacetGetName(fe* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bu* StreamSetBoolFlag(bu* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
+    public static extern ostream* StreamSetBoolFlag(ostream* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity][return: MarshalAs(UnmanagedType.U1)]
     public static extern bool IosBaseIsGood(ios_base* p0);
@@ -222,16 +222,16 @@ internal unsafe partial class Module1
     public static extern void CodeCvtDestroy(fc* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bg* StreamBufGetInt(bg* p0, int* p1);
+    public static extern istream* StreamBufGetInt(istream* p0, int* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern fc* CodeCvtIn(fc* p0, az* p1, int p2, int p3);
+    public static extern fc* CodeCvtIn(fc* p0, basic_string* p1, int p2, int p3);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity][return: MarshalAs(UnmanagedType.U1)]
-    public static extern bool StringStartsWith(az* p0, sbyte* p1);
+    public static extern bool StringStartsWith(basic_string* p0, sbyte* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity][return: MarshalAs(UnmanagedType.U1)]
-    public static extern bool StringEndsWith(az* p0, sbyte* p1);
+    public static extern bool StringEndsWith(basic_string* p0, sbyte* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int IosBaseSetFlags(ios_base* p0, int p1);
@@ -240,40 +240,40 @@ internal unsafe partial class Module1
     public static extern int IosBaseSetFlagsMasked(ios_base* p0, int p1, int p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern sbyte* StringDataAt(az* p0, ulong p1);
+    public static extern sbyte* StringDataAt(basic_string* p0, ulong p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringSizeOf(az* p0);
+    public static extern ulong StringSizeOf(basic_string* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringFindCString(az* p0, sbyte* p1, ulong p2);
+    public static extern ulong StringFindCString(basic_string* p0, sbyte* p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringFindChar(az* p0, sbyte p1, ulong p2);
+    public static extern ulong StringFindChar(basic_string* p0, sbyte p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringRFindCString(az* p0, sbyte* p1, ulong p2);
+    public static extern ulong StringRFindCString(basic_string* p0, sbyte* p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringSubstring(az* p0, az* p1, ulong p2, ulong p3);
+    public static extern basic_string* StringSubstring(basic_string* p0, basic_string* p1, ulong p2, ulong p3);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StreamSetFlagValue(br* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+    public static extern void StreamSetFlagValue(ios* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bu* StreamWriteUInt(bu* p0, uint p1);
+    public static extern ostream* StreamWriteUInt(ostream* p0, uint p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bu* StreamWriteULong(bu* p0, ulong p1);
+    public static extern ostream* StreamWriteULong(ostream* p0, ulong p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bg* StreamBufGetULong(bg* p0, ulong* p1);
+    public static extern istream* StreamBufGetULong(istream* p0, ulong* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern fc* CodeCvtOutIndexed(fc* p0, int p1, int p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void CodeCvtSetName(fc* p0, az* p1);
+    public static extern void CodeCvtSetName(fc* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern bo* ListConcat(bo* p0, bo* p1);
@@ -282,10 +282,10 @@ internal unsafe partial class Module1
     public static extern void ListDestroy(bo* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bg* StreamBufGetUInt(bg* p0, uint* p1);
+    public static extern istream* StreamBufGetUInt(istream* p0, uint* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bg* StreamBufGetLong(bg* p0, long* p1);
+    public static extern istream* StreamBufGetLong(istream* p0, long* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int IsHexDigit(int p0);
@@ -309,10 +309,10 @@ internal unsafe partial class Module1
     public static extern sbyte* TypeInfoFindNode(type_info* p0, __type_info_node* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringReplaceChar(az* p0, az* p1, sbyte p2);
+    public static extern basic_string* StringReplaceChar(basic_string* p0, basic_string* p1, sbyte p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bg* StreamBufReadLine(bg* p0, az* p1);
+    public static extern istream* StreamBufReadLine(istream* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern bad_cast* BadCastAssign(bad_cast* p0, bad_cast* p1);
@@ -321,10 +321,10 @@ internal unsafe partial class Module1
     public static extern void BadCastDestroy(bad_cast* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity][return: MarshalAs(UnmanagedType.U1)]
-    public static extern bool StringNotEquals(az* p0, az* p1);
+    public static extern bool StringNotEquals(basic_string* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignCString(az* p0, sbyte* p1);
+    public static extern basic_string* StringAssignCString(basic_string* p0, sbyte* p1);
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -358,7 +358,7 @@ internal unsafe partial class Module1
     public static extern void EtDestroy(et* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAppendCStringTail(az* p0, sbyte* p1);
+    public static extern basic_string* StringAppendCStringTail(basic_string* p0, sbyte* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern et* EtAssignRange(et* p0, sbyte* p1, int p2, int p3, int p4);
@@ -436,22 +436,22 @@ internal unsafe partial class Module1
     public static extern locale* IosBaseImbue(ios_base* p0, locale* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ushort StreamPutUtf16(bj* p0, ushort p1);
+    public static extern ushort StreamPutUtf16(wstreambuf* p0, ushort p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StreamSetFlagBit(bs* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+    public static extern void StreamSetFlagBit(wios* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bj* StreamGetRdbuf(bs* p0);
+    public static extern wstreambuf* StreamGetRdbuf(wios* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ushort StreamGetUtf16(bs* p0);
+    public static extern ushort StreamGetUtf16(wios* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bt* StreamBufInit(bt* p0);
+    public static extern wostream* StreamBufInit(wostream* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bu* StreamWidthSetInt(bu* p0, int p1);
+    public static extern ostream* StreamWidthSetInt(ostream* p0, int p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void FacetIdRelease(ff* p0);
@@ -463,19 +463,19 @@ internal unsafe partial class Module1
     public static extern bo* ListAppendUtf16(bo* p0, ushort* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StreamBufDestroy(bj* p0);
+    public static extern void StreamBufDestroy(wstreambuf* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bt* StreamBufGetStorage(bs* p0);
+    public static extern wostream* StreamBufGetStorage(wios* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StreamBufRelease(bt* p0);
+    public static extern void StreamBufRelease(wostream* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StreamBufFlush(bj* p0);
+    public static extern void StreamBufFlush(wstreambuf* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringConcatCStrings(az* p0, sbyte* p1, sbyte* p2);
+    public static extern basic_string* StringConcatCStrings(basic_string* p0, sbyte* p1, sbyte* p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern bo* ListAppendRange(bo* p0, ushort* p1, ushort* p2);
@@ -484,13 +484,13 @@ internal unsafe partial class Module1
     public static extern bo* ListMerge(bo* p0, bo* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern sbyte StreamPeekChar(br* p0, sbyte p1);
+    public static extern sbyte StreamPeekChar(ios* p0, sbyte p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bu* StreamWriteUIntHex(bu* p0, uint p1);
+    public static extern ostream* StreamWriteUIntHex(ostream* p0, uint p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bg* StreamBufReadUInt(bg* p0, uint* p1);
+    public static extern istream* StreamBufReadUInt(istream* p0, uint* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern ff* FacetIdIndex(ff* p0, int p1, int p2);
@@ -499,7 +499,7 @@ internal unsafe partial class Module1
     public static extern bo* FacetIdAssign(ff* p0, bo* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern long StreamBufWriteUtf16(bj* p0, ushort* p1, long p2);
+    public static extern long StreamBufWriteUtf16(wstreambuf* p0, ushort* p1, long p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint GetCurrentProcessId();
@@ -557,7 +557,7 @@ internal unsafe partial class Module1
     public static extern agn* AgnSetSize(agn* p0, long p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringFillChars(az* p0, sbyte p1, ulong p2);
+    public static extern ulong StringFillChars(basic_string* p0, sbyte p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void* LocalFree(void* p0);
@@ -584,13 +584,13 @@ internal unsafe partial class Module1
     public static extern int _strnicmp(sbyte* p0, sbyte* p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignPosCString(az* p0, ulong p1, ulong p2, sbyte* p3);
+    public static extern basic_string* StringAssignPosCString(basic_string* p0, ulong p1, ulong p2, sbyte* p3);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bu* StreamWriteChar16(bu* p0, ushort p1);
+    public static extern ostream* StreamWriteChar16(ostream* p0, ushort p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bu* StreamWriteLong(bu* p0, long p1);
+    public static extern ostream* StreamWriteLong(ostream* p0, long p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int ADsOpenObject(ushort* p0, ushort* p1, ushort* p2, uint p3, _GUID* p4, void** p5);
@@ -629,10 +629,10 @@ internal unsafe partial class Module1
     public static extern void AuditFree(void* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern sbyte* StringAllocCopy(az* p0, ulong p1);
+    public static extern sbyte* StringAllocCopy(basic_string* p0, ulong p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StringResizeTo(az* p0, ulong p1);
+    public static extern void StringResizeTo(basic_string* p0, ulong p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int MultiByteToWideChar(uint p0, uint p1, sbyte* p2, int p3, ushort* p4, int p5);
@@ -653,7 +653,7 @@ internal unsafe partial class Module1
     public static extern void FreeBlock(void* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignRepeat(az* p0, ulong p1, sbyte p2);
+    public static extern basic_string* StringAssignRepeat(basic_string* p0, ulong p1, sbyte p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int CloseHandle(void* p0);
@@ -713,7 +713,7 @@ internal unsafe partial class Module1
     public static extern uint MapFileAndCheckSumA(sbyte* p0, uint* p1, uint* p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignCStringN(az* p0, sbyte* p1, ulong p2);
+    public static extern basic_string* StringAssignCStringN(basic_string* p0, sbyte* p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint GetIpAddrTable(_MIB_IPADDRTABLE* p0, uint* p1, int p2);
@@ -728,19 +728,19 @@ internal unsafe partial class Module1
     public static extern sbyte* strerror(int p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity][return: MarshalAs(UnmanagedType.U1)]
-    public static extern bool StringLessThan(az* p0, az* p1);
+    public static extern bool StringLessThan(basic_string* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StringClearBuffer(az* p0);
+    public static extern void StringClearBuffer(basic_string* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringFindString(az* p0, az* p1, ulong p2);
+    public static extern ulong StringFindString(basic_string* p0, basic_string* p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringRFindCStringN(az* p0, sbyte* p1, ulong p2);
+    public static extern ulong StringRFindCStringN(basic_string* p0, sbyte* p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringFindLastCString(az* p0, sbyte* p1, ulong p2);
+    public static extern ulong StringFindLastCString(basic_string* p0, sbyte* p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint ldap_search_ext_s(ldap* p0, sbyte* p1, uint p2, sbyte* p3, sbyte** p4, uint p5, ldapcontrolA** p6, ldapcontrolA** p7, l_timeval* p8, uint p9, ldapmsg** p10);
@@ -845,10 +845,10 @@ internal unsafe partial class Module1
     public static extern int OpenPrinterA(sbyte* p0, void** p1, _PRINTER_DEFAULTSA* p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignPosString(az* p0, ulong p1, ulong p2, az* p3);
+    public static extern basic_string* StringAssignPosString(basic_string* p0, ulong p1, ulong p2, basic_string* p3);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringFindStringN(az* p0, az* p1, ulong p2);
+    public static extern ulong StringFindStringN(basic_string* p0, basic_string* p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint GetProcessImageFileNameA(void* p0, sbyte* p1, uint p2);
@@ -905,13 +905,13 @@ internal unsafe partial class Module1
     public static extern bool IosBaseIsEnabled(ios_base* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignCStringLength(az* p0, sbyte* p1, ulong p2);
+    public static extern basic_string* StringAssignCStringLength(basic_string* p0, sbyte* p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bg* StreamBufReadCString(bg* p0, sbyte* p1, long p2);
+    public static extern istream* StreamBufReadCString(istream* p0, sbyte* p1, long p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern long StreamBufTell(bg* p0);
+    public static extern long StreamBufTell(istream* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern et* EtSetInt(et* p0, int p1);
@@ -926,10 +926,10 @@ internal unsafe partial class Module1
     public static extern void EtRelease(et* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bg* StreamBufReadString(bg* p0, az* p1);
+    public static extern istream* StreamBufReadString(istream* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringFindCharRange(az* p0, sbyte p1, ulong p2);
+    public static extern ulong StringFindCharRange(basic_string* p0, sbyte p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int FindNextVolumeA(void* p0, sbyte* p1, uint p2);
@@ -947,7 +947,7 @@ internal unsafe partial class Module1
     public static extern int FindVolumeClose(void* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bu* StreamWriteDouble(bu* p0, double p1);
+    public static extern ostream* StreamWriteDouble(ostream* p0, double p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern ulong wcstombs(sbyte* p0, ushort* p1, ulong p2);
@@ -966,16 +966,16 @@ internal unsafe partial class Module1
     public static extern ushort* SysAllocString(ushort* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignChar(az* p0, sbyte p1);
+    public static extern basic_string* StringAssignChar(basic_string* p0, sbyte p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern fz* StringGetLine(az* p0, fz* p1);
+    public static extern fz* StringGetLine(basic_string* p0, fz* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern fz* StringGetLineDelim(az* p0, fz* p1);
+    public static extern fz* StringGetLineDelim(basic_string* p0, fz* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern sbyte* StringGetCStr(az* p0);
+    public static extern sbyte* StringGetCStr(basic_string* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int toupper(int p0);
@@ -1021,7 +1021,7 @@ internal unsafe partial class Module1
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void StreamWriteUtf16Block(bu* p0, ushort* p1, xercesc_3_1.MemoryManager* p2);
+    public static extern void StreamWriteUtf16Block(ostream* p0, ushort* p1, xercesc_3_1.MemoryManager* p2);
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1144,37 +1144,37 @@ internal unsafe partial class Module1
     public static extern xercesc_3_1.BinInputStream* BinStreamClone(xercesc_3_1.BinInputStream* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignSubstring(az* p0, ulong p1, az* p2);
+    public static extern basic_string* StringAssignSubstring(basic_string* p0, ulong p1, basic_string* p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringEraseRange(az* p0, ulong p1, ulong p2);
+    public static extern basic_string* StringEraseRange(basic_string* p0, ulong p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignRangeCString(az* p0, NativeLayout.gm p1, NativeLayout.gm p2, sbyte* p3);
+    public static extern basic_string* StringAssignRangeCString(basic_string* p0, NativeLayout.gm p1, NativeLayout.gm p2, sbyte* p3);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern NativeLayout.gm* StringGetLineGm(az* p0, NativeLayout.gm* p1);
+    public static extern NativeLayout.gm* StringGetLineGm(basic_string* p0, NativeLayout.gm* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern NativeLayout.gm* StringGetLineGmDelim(az* p0, NativeLayout.gm* p1);
+    public static extern NativeLayout.gm* StringGetLineGmDelim(basic_string* p0, NativeLayout.gm* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern NativeLayout.bhh* StringToBhh(az* p0, NativeLayout.bhh* p1);
+    public static extern NativeLayout.bhh* StringToBhh(basic_string* p0, NativeLayout.bhh* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern NativeLayout.bhh* StringFromBhh(az* p0, NativeLayout.bhh* p1);
+    public static extern NativeLayout.bhh* StringFromBhh(basic_string* p0, NativeLayout.bhh* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern sbyte* StringDataOffset(az* p0, ulong p1);
+    public static extern sbyte* StringDataOffset(basic_string* p0, ulong p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StringPushChar(az* p0, sbyte p1);
+    public static extern void StringPushChar(basic_string* p0, sbyte p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringFindCharPos(az* p0, sbyte p1, ulong p2);
+    public static extern ulong StringFindCharPos(basic_string* p0, sbyte p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringRFindCharPos(az* p0, sbyte p1, ulong p2);
+    public static extern ulong StringRFindCharPos(basic_string* p0, sbyte p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern tm* _localtime64(long* p0);
@@ -1241,19 +1241,19 @@ internal unsafe partial class Module1
     public static extern void EvRelease(ev* p0);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignFill(az* p0, ulong p1, sbyte p2);
+    public static extern basic_string* StringAssignFill(basic_string* p0, ulong p1, sbyte p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignString(az* p0, az* p1);
+    public static extern basic_string* StringAssignString(basic_string* p0, basic_string* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignCStringFull(az* p0, sbyte* p1);
+    public static extern basic_string* StringAssignCStringFull(basic_string* p0, sbyte* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAssignPosCStringFull(az* p0, ulong p1, sbyte* p2);
+    public static extern basic_string* StringAssignPosCStringFull(basic_string* p0, ulong p1, sbyte* p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringFindFromString(az* p0, az* p1, ulong p2);
+    public static extern ulong StringFindFromString(basic_string* p0, basic_string* p1, ulong p2);
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1345,7 +1345,7 @@ internal unsafe partial class Module1
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern xalanc_1_11.XSLTResultTarget* XsltTargetInitStream(xalanc_1_11.XSLTResultTarget* p0, bu* p1, xercesc_3_1.MemoryManager* p2);
+    public static extern xalanc_1_11.XSLTResultTarget* XsltTargetInitStream(xalanc_1_11.XSLTResultTarget* p0, ostream* p1, xercesc_3_1.MemoryManager* p2);
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1380,7 +1380,7 @@ internal unsafe partial class Module1
     public static extern xalanc_1_11.XSLTInputSource* XsltInputSourceInit(xalanc_1_11.XSLTInputSource* p0, sbyte* p1, xercesc_3_1.MemoryManager* p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern bg* StreamBufGetDouble(bg* p0, double* p1);
+    public static extern istream* StreamBufGetDouble(istream* p0, double* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern PointerPair* BzDestroy(PointerPair* p0);
@@ -1389,13 +1389,13 @@ internal unsafe partial class Module1
     public static extern cb* CbAssign(cb* p0, PointerPair* p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StringAssignBool(az* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
+    public static extern void StringAssignBool(basic_string* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StringReserve(az* p0, ulong p1);
+    public static extern void StringReserve(basic_string* p0, ulong p1);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern ulong StringFindCStringPos(az* p0, sbyte* p1, ulong p2);
+    public static extern ulong StringFindCStringPos(basic_string* p0, sbyte* p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern tm* _gmtime64(long* p0);
@@ -1413,7 +1413,7 @@ internal unsafe partial class Module1
     public static extern int RegQueryValueExW(HKEY__* p0, ushort* p1, uint* p2, uint* p3, byte* p4, uint* p5);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern az* StringAppendCStringN(az* p0, sbyte* p1, ulong p2);
+    public static extern basic_string* StringAppendCStringN(basic_string* p0, sbyte* p1, ulong p2);
 
     [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int GetVersionExA(_OSVERSIONINFOA* p0);

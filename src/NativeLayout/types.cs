@@ -54,12 +54,12 @@ namespace NativeLayout
     }
 
     [NativeCppClass]
-    internal struct az
+    internal struct bad_cast
     {
     }
 
     [NativeCppClass]
-    internal struct bad_cast
+    internal struct basic_string
     {
     }
 
@@ -79,47 +79,12 @@ namespace NativeLayout
     }
 
     [NativeCppClass]
-    internal struct bg
-    {
-    }
-
-    [NativeCppClass]
     internal struct bhh
     {
     }
 
     [NativeCppClass]
-    internal struct bi
-    {
-    }
-
-    [NativeCppClass]
-    internal struct bj
-    {
-    }
-
-    [NativeCppClass]
     internal struct bo
-    {
-    }
-
-    [NativeCppClass]
-    internal struct br
-    {
-    }
-
-    [NativeCppClass]
-    internal struct bs
-    {
-    }
-
-    [NativeCppClass]
-    internal struct bt
-    {
-    }
-
-    [NativeCppClass]
-    internal struct bu
     {
     }
 
@@ -247,7 +212,17 @@ namespace NativeLayout
     }
 
     [NativeCppClass]
+    internal struct ios
+    {
+    }
+
+    [NativeCppClass]
     internal struct ios_base
+    {
+    }
+
+    [NativeCppClass]
+    internal struct istream
     {
     }
 
@@ -308,6 +283,11 @@ namespace NativeLayout
 
     [NativeCppClass]
     internal struct _MIB_IPADDRTABLE
+    {
+    }
+
+    [NativeCppClass]
+    internal struct ostream
     {
     }
 
@@ -377,6 +357,11 @@ namespace NativeLayout
     }
 
     [NativeCppClass]
+    internal struct streambuf
+    {
+    }
+
+    [NativeCppClass]
     internal struct _SYSTEM_INFO
     {
     }
@@ -440,7 +425,22 @@ namespace NativeLayout
     }
 
     [NativeCppClass]
+    internal struct wios
+    {
+    }
+
+    [NativeCppClass]
+    internal struct wostream
+    {
+    }
+
+    [NativeCppClass]
     internal struct WSAData
+    {
+    }
+
+    [NativeCppClass]
+    internal struct wstreambuf
     {
     }
 
